@@ -118,5 +118,30 @@ namespace HitTheTarget.Tests
 			string centre = new System.Drawing.Point((Screen.PrimaryScreen.Bounds.Width - 620) / 2, (Screen.PrimaryScreen.Bounds.Height - 450) / 2).ToString();
 			Assert.Equal("Hit the Target,{Width=620, Height=450},LightBlue,FixedSingle," + centre + " | still open", Play("window"));
 		}
+
+		[Fact]
+		public void OnlyAFirstEnterStartsTheGameOnce()
+		{
+			Assert.Equal("0,3,0,, | still open", Play("Space", "Return", "state"));
+			Assert.Equal("0,3,2,,Hit | 0,3,2,,Hit | still open", Play("Return", "state", "Return", "state"));
+		}
+
+		[Fact]
+		public void HitOnTheFrogScoresTenAndEmptiesTheBoxes()
+		{
+			Assert.Equal("10,3,2,,Hit | still open", Play("Return", "aim", "hit", "state"));
+		}
+
+		[Fact]
+		public void MissCostsALifeAndFivePointsOnlyFromTen()
+		{
+			Assert.Equal("Reset | 0,2,2,,Hit | 10,2,2,,Hit | Reset | 5,1,2,,Hit | still open", Play("Return", "hit", "ok", "state", "aim", "hit", "state", "hit", "ok", "state"));
+		}
+
+		[Fact]
+		public void LastMissShowsGameOverAndEndsTheProgram()
+		{
+			Assert.Equal("Reset | Reset | Game Over", Play("Return", "hit", "ok", "hit", "ok", "hit", "ok"));
+		}
 	}
 }
