@@ -8,6 +8,11 @@ namespace Microsoft.SmallBasic.Library
 {
 	public static class Program
 	{
+		public static Primitive Directory
+		{
+			get { return AppDomain.CurrentDomain.BaseDirectory.TrimEnd('/', '\\'); }
+		}
+
 		public static void Delay(Primitive milliseconds)
 		{
 			DateTime end = DateTime.Now.AddMilliseconds(milliseconds.Number);

@@ -122,8 +122,18 @@ namespace HitTheTarget.Tests
 		[Fact]
 		public void OnlyAFirstEnterStartsTheGameOnce()
 		{
-			Assert.Equal("0,3,0,, | still open", Play("Space", "Return", "state"));
-			Assert.Equal("0,3,2,,Hit | 0,3,2,,Hit | still open", Play("Return", "state", "Return", "state"));
+			Assert.Equal("0,3,2,,Hit | 0,3,2,,Hit | still open", Play("Space", "Return", "state", "Return", "state"));
+			// The frog is found beside the program from any working folder.
+			string folder = Environment.CurrentDirectory;
+			Environment.CurrentDirectory = System.IO.Path.GetTempPath();
+			try
+			{
+				Assert.Equal("0,3,2,,Hit | still open", Play("Return", "state"));
+			}
+			finally
+			{
+				Environment.CurrentDirectory = folder;
+			}
 		}
 
 		[Fact]

@@ -99,8 +99,13 @@ internal sealed class _SmallBasicProgram
 
 	internal static void onpress()
 	{
-		// enter += 1
-		enter += (Microsoft.SmallBasic.Library.Primitive)1;
+		// if(GraphicsWindow.LastKey = enterkey)then
+		if (Microsoft.SmallBasic.Library.Primitive.ConvertToBoolean(Microsoft.SmallBasic.Library.GraphicsWindow.LastKey == enterkey))
+		{
+			// enter += 1
+			enter += (Microsoft.SmallBasic.Library.Primitive)1;
+			// endif
+		}
 		// if(GraphicsWindow.LastKey = enterkey and enter = 1)then
 		if (Microsoft.SmallBasic.Library.Primitive.ConvertToBoolean(Microsoft.SmallBasic.Library.Primitive.op_And(Microsoft.SmallBasic.Library.GraphicsWindow.LastKey == enterkey, enter == (Microsoft.SmallBasic.Library.Primitive)1)))
 		{
@@ -122,8 +127,8 @@ internal sealed class _SmallBasicProgram
 
 	internal static void gui()
 	{
-		// image = "P:/Frog.jpg"
-		image = (Microsoft.SmallBasic.Library.Primitive)@"P:/Frog.jpg";
+		// image = Program.Directory + "/Frog.jpg"
+		image = Microsoft.SmallBasic.Library.Program.Directory + (Microsoft.SmallBasic.Library.Primitive)@"/Frog.jpg";
 		// GraphicsWindow.DrawRectangle(rectanglex,rectanglex,width,height)
 		Microsoft.SmallBasic.Library.GraphicsWindow.DrawRectangle(rectanglex, rectanglex, width, height);
 		// target = Shapes.AddImage(image)
