@@ -89,6 +89,12 @@ namespace HitTheTarget.Tests
 					{
 						log.Add(string.Join(",", field("score"), field("life"), boxes.Length, string.Concat(boxes.Select(b => b.Text)), string.Concat(window.Controls.OfType<Button>().Select(b => b.Text))));
 					}
+					else if (step == "frame")
+					{
+						System.Drawing.Bitmap picture = new System.Drawing.Bitmap(620, 450);
+						typeof(Control).GetMethod("OnPaint", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(window, new object[] { new PaintEventArgs(System.Drawing.Graphics.FromImage(picture), window.ClientRectangle) });
+						log.Add(picture.GetPixel(300, 20).Name + "," + picture.GetPixel(300, 40).Name);
+					}
 					else if (step == "end")
 					{
 						log.Add("still open");
@@ -122,7 +128,7 @@ namespace HitTheTarget.Tests
 		[Fact]
 		public void OnlyAFirstEnterStartsTheGameOnce()
 		{
-			Assert.Equal("0,3,2,,Hit | 0,3,2,,Hit | still open", Play("Space", "Return", "state", "Return", "state"));
+			Assert.Equal("0,3,2,,Hit | ff000000,0 | 0,3,2,,Hit | still open", Play("Space", "Return", "state", "frame", "Return", "state"));
 			// The frog is found beside the program from any working folder.
 			string folder = Environment.CurrentDirectory;
 			Environment.CurrentDirectory = System.IO.Path.GetTempPath();

@@ -129,8 +129,8 @@ internal sealed class _SmallBasicProgram
 	{
 		// image = Program.Directory + "/Frog.jpg"
 		image = Microsoft.SmallBasic.Library.Program.Directory + (Microsoft.SmallBasic.Library.Primitive)@"/Frog.jpg";
-		// GraphicsWindow.DrawRectangle(rectanglex,rectanglex,width,height)
-		Microsoft.SmallBasic.Library.GraphicsWindow.DrawRectangle(rectanglex, rectanglex, width, height);
+		// GraphicsWindow.DrawRectangle(rectanglex,rectangley,width,height)
+		Microsoft.SmallBasic.Library.GraphicsWindow.DrawRectangle(rectanglex, rectangley, width, height);
 		// target = Shapes.AddImage(image)
 		target = Microsoft.SmallBasic.Library.Shapes.AddImage(image);
 		// Shapes.Zoom(target,0.3,0.3)
