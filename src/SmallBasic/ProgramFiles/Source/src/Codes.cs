@@ -280,19 +280,19 @@ internal sealed class _SmallBasicProgram
 		x = Microsoft.SmallBasic.Library.Math.GetRandomNumber((Microsoft.SmallBasic.Library.Primitive)450);
 		// y = Math.GetRandomNumber(80)
 		y = Microsoft.SmallBasic.Library.Math.GetRandomNumber((Microsoft.SmallBasic.Library.Primitive)80);
-		// if(x<= 40)then
-		if (Microsoft.SmallBasic.Library.Primitive.ConvertToBoolean((x <= (Microsoft.SmallBasic.Library.Primitive)40)))
+		// if(x<= rectanglex)then
+		if (Microsoft.SmallBasic.Library.Primitive.ConvertToBoolean((x <= rectanglex)))
 		{
-			// x = 40
-			x = (Microsoft.SmallBasic.Library.Primitive)40;
+			// x = rectanglex
+			x = rectanglex;
 			// Shapes.Animate(target,x,y,1000)
 			Microsoft.SmallBasic.Library.Shapes.Animate(target, x, y, (Microsoft.SmallBasic.Library.Primitive)1000);
 		}
-		// elseif(y <= 20)then
-		else if (Microsoft.SmallBasic.Library.Primitive.ConvertToBoolean((y <= (Microsoft.SmallBasic.Library.Primitive)20)))
+		// elseif(y <= rectangley)then
+		else if (Microsoft.SmallBasic.Library.Primitive.ConvertToBoolean((y <= rectangley)))
 		{
-			// y = 20
-			y = (Microsoft.SmallBasic.Library.Primitive)20;
+			// y = rectangley
+			y = rectangley;
 			// Shapes.Animate(target,x,y,1000)
 			Microsoft.SmallBasic.Library.Shapes.Animate(target, x, y, (Microsoft.SmallBasic.Library.Primitive)1000);
 		}
